@@ -179,15 +179,15 @@ namespace Stubs {
             response.TotalNumberOfItems = matched.Count;
             response.TotalNumberOfItemsSpecified = true;
             response.PointInfo = Balance(history, matched.Sum(Delta));
-            response.Items = matched.ToArray();
-            if (paged) {
-                int skip = (request.PageNumber - 1) * request.NumberOfItemsPerPage;
-                if (request.PageNumber > 1 && skip >= matched.Count) {
-                    response.ResponseType = GetPointsHistoryResponseType.RequestedPageOutOfRange;
-                    response.Items = null;
-                } else
-                    response.Items = matched.Skip(skip).Take(request.NumberOfItemsPerPage).ToArray();
+            if (!paged) {
+                response.Items = matched.ToArray();
+                return response;
             }
+            int skip = (request.PageNumber - 1) * request.NumberOfItemsPerPage;
+            if (request.PageNumber > 1 && skip >= matched.Count)
+                response.ResponseType = GetPointsHistoryResponseType.RequestedPageOutOfRange;
+            else
+                response.Items = matched.Skip(skip).Take(request.NumberOfItemsPerPage).ToArray();
             return response;
         }
     }
